@@ -1,5 +1,5 @@
-// The start: does the host's part, as BepInEx and Unity do: creates the plugin and calls its Awake,
-// then prints each material's key and the names of its textures, blank where there is none.
+// The start: creates the plugin and calls its Awake, as the host does, then prints each
+// material's key and its textures' names, blank where there is none.
 #:project src/RedEchoesTextures.csproj
 using UnityEngine;
 using UnityEngine.AddressableAssets;

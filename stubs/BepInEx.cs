@@ -1,4 +1,4 @@
-// Stand-in for BepInEx, the mod loader: only what the plugin uses, so that a host can create it.
+// Stand-in for BepInEx, the mod loader: only what the plugin uses.
 using System;
 using BepInEx.Logging;
 
@@ -8,22 +8,19 @@ namespace BepInEx
     {
         protected ManualLogSource Logger { get; } = new ManualLogSource();
 
-        // As BepInEx's loader sets it: the path of the plugin type's assembly.
         public PluginInfo Info => new PluginInfo { Location = GetType().Assembly.Location };
     }
 
     public class PluginInfo
     {
-        public string Location { get; set; }
+        public string Location;
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin : Attribute
     {
         public BepInPlugin(string guid, string name, string version) { }
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class BepInDependency : Attribute
     {
         public enum DependencyFlags { SoftDependency }

@@ -1,5 +1,4 @@
-// Stand-in for the game's assembly and RoR2BepInExPack: the game's own keys are not known here,
-// so each key is the material's name.
+// Stand-in for the game and RoR2BepInExPack: their keys are not known here, so each is the material's name.
 namespace RoR2
 {
     public class RoR2Application { }
@@ -14,8 +13,8 @@ namespace RoR2BepInExPack.GameAssetPathsBetter
 {
     public static class RoR2_DLC4
     {
-        public static readonly string matProvidenceCape_mat = "matProvidenceCape";
-        public static readonly string matProvidenceBody_mat = "matProvidenceBody";
-        public static readonly string matProvidenceInnerCape_mat = "matProvidenceInnerCape";
+        public const string matProvidenceCape_mat = "matProvidenceCape";
+        public const string matProvidenceBody_mat = "matProvidenceBody";
+        public const string matProvidenceInnerCape_mat = "matProvidenceInnerCape";
     }
 }

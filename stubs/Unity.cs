@@ -1,4 +1,4 @@
-// Stand-in for Unity, the engine, and its Addressables: only what the plugin and its start use.
+// Stand-in for Unity, the engine, and its Addressables: only what the plugin and its start call.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -29,11 +29,8 @@ namespace UnityEngine
 
         public void SetTexture(int nameID, Texture value) => textures[nameID] = value;
 
-        public Texture GetTexture(string name)
-        {
-            textures.TryGetValue(Shader.PropertyToID(name), out Texture texture);
-            return texture;
-        }
+        public Texture GetTexture(string name) =>
+            textures.TryGetValue(Shader.PropertyToID(name), out Texture value) ? value : null;
     }
 
     // A bundle here is a text file that names its assets, one a line.
@@ -53,21 +50,18 @@ namespace UnityEngine.AddressableAssets
 {
     public static class Addressables
     {
-        // One shared asset a key, made on its first load.
         private static readonly Dictionary<object, Object> assets = new Dictionary<object, Object>();
 
         public static AsyncOperationHandle<T> LoadAssetAsync<T>(object key) where T : Object, new()
         {
             if (!assets.TryGetValue(key, out Object asset)) assets[key] = asset = new T { name = key.ToString() };
-            return new AsyncOperationHandle<T>((T)asset);
+            return new AsyncOperationHandle<T> { result = (T)asset };
         }
     }
 
-    public struct AsyncOperationHandle<T>
+    public class AsyncOperationHandle<T>
     {
-        private readonly T result;
-
-        public AsyncOperationHandle(T result) => this.result = result;
+        internal T result;
 
         public T WaitForCompletion() => result;
     }
