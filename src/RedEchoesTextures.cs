@@ -50,12 +50,12 @@ namespace RedEchoesTextures
             provBody.SetTexture(MainTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceDiffuse1-2MERGE"));
             provBody.SetTexture(NormalTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceDiffuse1-2MERGENORAML"));
 
-            Material provCape2 = Addressables.LoadAssetAsync<Material>(matProvidenceInnerCape_mat).WaitForCompletion();
-            provCape2.SetTexture(MainTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceDiffuse3"));
-            provCape2.SetTexture(NormalTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceNormal3"));
+            Material provInnerCape = Addressables.LoadAssetAsync<Material>(matProvidenceInnerCape_mat).WaitForCompletion();
+            provInnerCape.SetTexture(MainTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceDiffuse3"));
+            provInnerCape.SetTexture(NormalTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceNormal3"));
             // Only the inner cape gets an emission texture. The other two materials keep their
             // existing glow.
-            provCape2.SetTexture(EmTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceEmission3"));
+            provInnerCape.SetTexture(EmTex, fixedBundle.LoadAsset<Texture>("texShadowProvidenceEmission3"));
 
 
 
